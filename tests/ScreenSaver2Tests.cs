@@ -21,5 +21,15 @@ namespace ScreenSaver2.Tests {
             global::NUnit.Framework.Assert.AreEqual(path, read.BackgroundImagePath);
             global::NUnit.Framework.Assert.AreEqual(uri, read.RssFeedUri);
         }
+        
+        [global::NUnit.Framework.Test()]
+        public void EveryResourceIsFound() {
+            foreach (global::System.Reflection.PropertyInfo property in typeof(global::ScreenSaver2.My.Resources.Resources).GetProperties(global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic)) {
+                if ((property.PropertyType == typeof(global::System.Drawing.Bitmap))) {
+                    global::NUnit.Framework.Assert.IsNotNull(property.GetValue(null, null), property.Name);
+                }
+            }
+            global::NUnit.Framework.Assert.IsNotEmpty(global::ScreenSaver2.My.Resources.Resources.DefaultRSSText);
+        }
     }
 }
